@@ -12,8 +12,8 @@ namespace QualeZo.MithrixDebuffImmunities
     [R2APISubmoduleDependency(nameof(R2API.ContentAddition))]
     public class MithrixDebuffImmunities : BaseUnityPlugin
     {
-        private const string ModGuid = "dev.QualeZo.ArtifactofWayfaring";
-        private const string ModName = "ArtifactofWayfaring";
+        private const string ModGuid = "dev.QualeZo.MithrixDebuffImmunities";
+        private const string ModName = "MithrixDebuffImmunities";
         private const string ModVer = "1.0.0";
 
         public void Awake()
